@@ -140,6 +140,11 @@ namespace Legends_AI_Plugin
         /// </summary>
         private string sCurrentProfile = string.Empty;
 
+        /// <summary>
+        /// True while a prompt answered No puts the previous profile back in the profile box.
+        /// </summary>
+        private bool bRestoringProfile;
+
         // Creature Blueprint
         /// <summary>
         /// Master Config
@@ -1721,26 +1726,28 @@ namespace Legends_AI_Plugin
             // selection changes the text. The button caption "* Save" doubles as the
             // unsaved-changes flag. Every edit handler sets it, and loads and saves reset it to
             // "Save", so the exact literal must match everywhere it is compared.
+            // A non-negative index means the text matches a list entry, and SelectedIndexChanged
+            // handles prompting and loading it. Only free text typed as a new name goes on.
+            if (this.comboBoxProfile.SelectedIndex != -1 || this.bRestoringProfile)
+            {
+                return;
+            }
+
             if (this.buttonSaveProfile.Text == "* Save")
             {
                 DialogResult Choice = MessageBox.Show("Current Profile has not been saved.  Are you sure you wish to create a new profile?", "Save", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
                 if (Choice == DialogResult.No)
                 {
-                    // The flag is set to "Save" before the text is restored so that the
-                    // TextChanged event raised by that assignment does not prompt a second time.
-                    // It is then put back to "* Save" so the pending edits stay marked as unsaved.
+                    // The previous name is put back with bRestoringProfile set, so the events
+                    // raised by that assignment neither prompt nor clear or reload the pane. The
+                    // flag stays "* Save" so the pending edits stay marked as unsaved.
                     this.buttonSaveProfile.Text = "Save";
+                    this.bRestoringProfile = true;
                     this.comboBoxProfile.Text = this.sCurrentProfile;
+                    this.bRestoringProfile = false;
                     this.buttonSaveProfile.Text = "* Save";
                     return;
                 }
-            }
-
-            // A non-negative index means the text matches a list entry, and SelectedIndexChanged
-            // handles loading it. Only free text typed as a new name goes on to clear the pane.
-            if (this.comboBoxProfile.SelectedIndex != -1)
-            {
-                return;
             }
 
             // A new name starts from blank settings. ClearPane raises change events on many
@@ -1759,15 +1766,25 @@ namespace Legends_AI_Plugin
         /// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
         private void comboBoxProfile_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Same unsaved check as on typing. Answering No restores the previous name with the
-            // same flag dance so that no second prompt appears.
+            // Removing the selected profile (Delete) clears the selection under Mono, which raises
+            // this event with no profile to load.
+            if (this.comboBoxProfile.SelectedIndex == -1 || this.bRestoringProfile)
+            {
+                return;
+            }
+
+            // Same unsaved check as on typing. Answering No restores the previous profile, its
+            // list entry or, for a new name, none, in the same way, keeping the edits.
             if (this.buttonSaveProfile.Text == "* Save")
             {
                 DialogResult Choice = MessageBox.Show("Current Profile has not been saved.  Are you sure you wish to change profiles?", "Save", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
                 if (Choice == DialogResult.No)
                 {
                     this.buttonSaveProfile.Text = "Save";
+                    this.bRestoringProfile = true;
+                    this.comboBoxProfile.SelectedIndex = this.comboBoxProfile.FindStringExact(this.sCurrentProfile);
                     this.comboBoxProfile.Text = this.sCurrentProfile;
+                    this.bRestoringProfile = false;
                     this.buttonSaveProfile.Text = "* Save";
                     return;
                 }

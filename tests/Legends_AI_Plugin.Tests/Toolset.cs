@@ -124,8 +124,8 @@ namespace Legends_AI_Plugin.Tests
             foreach (Form box in Application.OpenForms.Cast<Form>().Where(form => form.GetType().Name == "MessageBoxForm" && form.Visible).ToList())
             {
                 this.Messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
-                List<Button> buttons = box.Controls.OfType<Button>().ToList();
-                (this.Answers.Count > 0 ? buttons.Single(button => button.Text == this.Answers.Dequeue()) : buttons[0]).PerformClick();
+                string answer = this.Answers.Count > 0 ? this.Answers.Dequeue() : null;
+                box.Controls.OfType<Button>().First(button => answer == null || button.Text == answer).PerformClick();
             }
         }
     }
