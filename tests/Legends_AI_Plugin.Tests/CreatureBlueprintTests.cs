@@ -20,14 +20,10 @@ namespace Legends_AI_Plugin.Tests
         {
             using (Toolset t = new Toolset())
             {
-                Toolset.Set(t.Creature.Variables, "LEG_AI_Profile", 2);
-                Toolset.Set(t.Creature.Variables, "LEG_AI_ProfileName_1", "Default");
+                t.StoreTwoProfiles();
                 Toolset.Set(t.Creature.Variables, "LEG_AI_SpawnCondition_1", 3);
-                Toolset.Set(t.Creature.Variables, "LEG_AI_ProfileName_2", "Night");
                 Toolset.Set(t.Creature.Variables, "LEG_AI_SpawnCondition_2", 4);
-                t.App.BlueprintView.Selection.Add(t.Creature);
-
-                t.Open("Creature Blueprint");
+                t.OpenCreature();
 
                 Assert.Equal("Guard Captain", t.Control<Label>("labelCreatureName").Text);
                 Assert.Equal(new[] { "Default", "Night" }, t.Control<ComboBox>("comboBoxProfile").Items.Cast<string>());
@@ -48,7 +44,7 @@ namespace Legends_AI_Plugin.Tests
                 Assert.Equal(new[] { "You must select a Creature Blueprint first." }, t.Messages);
             }
         }
-    
+
         [Fact]
         public void WaypointEntryOpensOnlyOnAnIntegerLegSpawn()
         {
@@ -70,8 +66,7 @@ namespace Legends_AI_Plugin.Tests
         {
             using (Toolset t = new Toolset())
             {
-                t.App.BlueprintView.Selection.Add(t.Creature);
-                t.Open("Creature Blueprint");
+                t.OpenCreature();
 
                 t.Type("comboBoxProfile", "Patrol");
                 t.Select("comboBoxSpawnIn", "Dead");
@@ -102,8 +97,7 @@ namespace Legends_AI_Plugin.Tests
         {
             using (Toolset t = new Toolset())
             {
-                t.App.BlueprintView.Selection.Add(t.Creature);
-                t.Open("Creature Blueprint");
+                t.OpenCreature();
                 t.Control<ComboBox>("comboBoxProfile").Text = string.Empty;
                 t.Select("comboBoxCombat", "Magic");
 
@@ -119,8 +113,7 @@ namespace Legends_AI_Plugin.Tests
         {
             using (Toolset t = new Toolset())
             {
-                t.App.BlueprintView.Selection.Add(t.Creature);
-                t.Open("Creature Blueprint");
+                t.OpenCreature();
                 t.Control<TextBox>("textBoxWaypointRoute").Text = "North Gate!";
                 t.Select("comboBoxPatrolStyle", "Circular Patrol Loop");
                 t.Click("buttonSaveProfile");
@@ -145,8 +138,7 @@ namespace Legends_AI_Plugin.Tests
             {
                 using (Toolset t = new Toolset())
                 {
-                    t.App.BlueprintView.Selection.Add(t.Creature);
-                    t.Open("Creature Blueprint");
+                    t.OpenCreature();
                     t.Control<TextBox>("textBoxWaypointRoute").Text = "gate";
                     t.Select("comboBoxPatrolStyle", "Circular Patrol Loop");
                     t.Click("buttonSaveProfile");
@@ -168,14 +160,11 @@ namespace Legends_AI_Plugin.Tests
         {
             using (Toolset t = new Toolset())
             {
-                Toolset.Set(t.Creature.Variables, "LEG_AI_Profile", 2);
-                Toolset.Set(t.Creature.Variables, "LEG_AI_ProfileName_1", "Default");
+                t.StoreTwoProfiles();
                 Toolset.Set(t.Creature.Variables, "LEG_AI_MobType_1", 4);
-                Toolset.Set(t.Creature.Variables, "LEG_AI_ProfileName_2", "Night");
                 Toolset.Set(t.Creature.Variables, "LEG_AI_CombatBehavior_2", 6);
                 Toolset.Set(t.Creature.Variables, "LEG_AI_MillRange_2", 12f);
-                t.App.BlueprintView.Selection.Add(t.Creature);
-                t.Open("Creature Blueprint");
+                t.OpenCreature();
 
                 t.Select("comboBoxProfile", "Night");
 
@@ -192,12 +181,9 @@ namespace Legends_AI_Plugin.Tests
         {
             using (Toolset t = new Toolset())
             {
-                Toolset.Set(t.Creature.Variables, "LEG_AI_Profile", 2);
-                Toolset.Set(t.Creature.Variables, "LEG_AI_ProfileName_1", "Default");
-                Toolset.Set(t.Creature.Variables, "LEG_AI_ProfileName_2", "Night");
+                t.StoreTwoProfiles();
                 Toolset.Set(t.Creature.Variables, "LEG_AI_SpawnCondition_2", 5);
-                t.App.BlueprintView.Selection.Add(t.Creature);
-                t.Open("Creature Blueprint");
+                t.OpenCreature();
                 t.Click("buttonDeleteProfile");
                 Assert.Equal(new[] { "You cannot delete the Default profile." }, t.Messages);
 
@@ -222,8 +208,7 @@ namespace Legends_AI_Plugin.Tests
                 Toolset.Set(t.Creature.Variables, "LEG_AI_SpawnCondition", 2);
                 Toolset.Set(t.Creature.Variables, "LEG_AI_MillRange", 7.5f);
                 Toolset.Set(t.Creature.Variables, "LEG_AI_WalkRoute", "gate");
-                t.App.BlueprintView.Selection.Add(t.Creature);
-                t.Open("Creature Blueprint");
+                t.OpenCreature();
 
                 t.Click("buttonFinish");
 
@@ -258,8 +243,7 @@ namespace Legends_AI_Plugin.Tests
         {
             using (Toolset t = new Toolset())
             {
-                t.App.BlueprintView.Selection.Add(t.Creature);
-                t.Open("Creature Blueprint");
+                t.OpenCreature();
                 t.Select("comboBoxCombat", "Ranged");
                 t.Click("buttonSaveProfile");
 
@@ -278,8 +262,7 @@ namespace Legends_AI_Plugin.Tests
             {
                 Toolset.Set(t.Creature.Variables, "LEG_AI_MobType", 7);
                 Toolset.Set(t.Creature.Variables, "LEG_AI_BehaviorSet1", 4098);
-                t.App.BlueprintView.Selection.Add(t.Creature);
-                t.Open("Creature Blueprint");
+                t.OpenCreature();
                 Assert.True(t.Control<GroupBox>("groupBoxNPCActivities").Enabled);
                 Assert.True(t.Control<CheckBox>("checkBoxActivies13").Checked);
                 Assert.True(t.Control<CheckBox>("checkBoxActivies2").Checked);
@@ -307,8 +290,7 @@ namespace Legends_AI_Plugin.Tests
         {
             using (Toolset t = new Toolset())
             {
-                t.App.BlueprintView.Selection.Add(t.Creature);
-                t.Open("Creature Blueprint");
+                t.OpenCreature();
                 Assert.False(t.Control<MaskedTextBox>("textBoxSleepChance").Enabled);
                 Assert.False(t.Control<TextBox>("textBoxBartenderTag").Enabled);
 
@@ -329,11 +311,8 @@ namespace Legends_AI_Plugin.Tests
         {
             using (Toolset t = new Toolset())
             {
-                Toolset.Set(t.Creature.Variables, "LEG_AI_Profile", 2);
-                Toolset.Set(t.Creature.Variables, "LEG_AI_ProfileName_1", "Default");
-                Toolset.Set(t.Creature.Variables, "LEG_AI_ProfileName_2", "Night");
-                t.App.BlueprintView.Selection.Add(t.Creature);
-                t.Open("Creature Blueprint");
+                t.StoreTwoProfiles();
+                t.OpenCreature();
                 t.Select("comboBoxCombat", "Magic");
 
                 t.Answers.Enqueue("No");
@@ -361,12 +340,9 @@ namespace Legends_AI_Plugin.Tests
         {
             using (Toolset t = new Toolset())
             {
-                Toolset.Set(t.Creature.Variables, "LEG_AI_Profile", 2);
-                Toolset.Set(t.Creature.Variables, "LEG_AI_ProfileName_1", "Default");
-                Toolset.Set(t.Creature.Variables, "LEG_AI_ProfileName_2", "Night");
+                t.StoreTwoProfiles();
                 Toolset.Set(t.Creature.Variables, "LEG_AI_CombatBehavior_2", 1);
-                t.App.BlueprintView.Selection.Add(t.Creature);
-                t.Open("Creature Blueprint");
+                t.OpenCreature();
                 t.Type("comboBoxProfile", "Patrol");
                 t.Select("comboBoxCombat", "Magic");
 
@@ -386,8 +362,7 @@ namespace Legends_AI_Plugin.Tests
         {
             using (Toolset t = new Toolset())
             {
-                t.App.BlueprintView.Selection.Add(t.Creature);
-                t.Open("Creature Blueprint");
+                t.OpenCreature();
 
                 Assert.True(t.Control<CheckBox>("checkBoxNoPlot").Checked);
             }

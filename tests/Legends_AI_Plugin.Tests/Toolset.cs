@@ -66,6 +66,19 @@ namespace Legends_AI_Plugin.Tests
             return v == null ? null : v.VariableType + " " + (v.VariableType == VariableType.Int ? v.ValueInt.ToString(CultureInfo.InvariantCulture) : v.VariableType == VariableType.Float ? v.ValueFloat.ToString(CultureInfo.InvariantCulture) : v.ValueString);
         }
 
+        public void StoreTwoProfiles()
+        {
+            Set(this.Creature.Variables, "LEG_AI_Profile", 2);
+            Set(this.Creature.Variables, "LEG_AI_ProfileName_1", "Default");
+            Set(this.Creature.Variables, "LEG_AI_ProfileName_2", "Night");
+        }
+
+        public CreatureBlueprint OpenCreature()
+        {
+            this.App.BlueprintView.Selection.Add(this.Creature);
+            return this.Open("Creature Blueprint");
+        }
+
         /// <summary>
         /// Clicks the Plugins menu entry and keeps the dialog it opened, null where it closed.
         /// </summary>
