@@ -1741,11 +1741,9 @@ namespace Legends_AI_Plugin
                     // The previous name is put back with bRestoringProfile set, so the events
                     // raised by that assignment neither prompt nor clear or reload the pane. The
                     // flag stays "* Save" so the pending edits stay marked as unsaved.
-                    this.buttonSaveProfile.Text = "Save";
                     this.bRestoringProfile = true;
                     this.comboBoxProfile.Text = this.sCurrentProfile;
                     this.bRestoringProfile = false;
-                    this.buttonSaveProfile.Text = "* Save";
                     return;
                 }
             }
@@ -1780,12 +1778,10 @@ namespace Legends_AI_Plugin
                 DialogResult Choice = MessageBox.Show("Current Profile has not been saved.  Are you sure you wish to change profiles?", "Save", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
                 if (Choice == DialogResult.No)
                 {
-                    this.buttonSaveProfile.Text = "Save";
                     this.bRestoringProfile = true;
                     this.comboBoxProfile.SelectedIndex = this.comboBoxProfile.FindStringExact(this.sCurrentProfile);
                     this.comboBoxProfile.Text = this.sCurrentProfile;
                     this.bRestoringProfile = false;
-                    this.buttonSaveProfile.Text = "* Save";
                     return;
                 }
             }

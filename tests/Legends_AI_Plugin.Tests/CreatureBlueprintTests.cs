@@ -381,5 +381,5 @@ namespace Legends_AI_Plugin.Tests
             BlueprintVars.UpdateBluePrintVariable(creature, "LEG_AI_MillRange", "Float", string.Empty, "NPC");
             Assert.Empty(creature.Variables);
         }
-}
+    }
 }
