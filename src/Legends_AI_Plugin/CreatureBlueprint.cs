@@ -567,10 +567,15 @@ namespace Legends_AI_Plugin
 
             // The combo list and the grid rows stay parallel: combo index k is grid row k. The row
             // is fetched before the item is removed because removing the selected item moves the
-            // selection.
-            DataGridViewRow toDelete = this.dataGridViewProfiles.Rows[this.comboBoxProfile.SelectedIndex];
-            this.dataGridViewProfiles.Rows.Remove(toDelete);
-            this.comboBoxProfile.Items.RemoveAt(this.comboBoxProfile.SelectedIndex);
+            // selection. A new name that was never saved has no item and no row, so it is only
+            // dropped for the Default profile.
+            if (this.comboBoxProfile.SelectedIndex != -1)
+            {
+                DataGridViewRow toDelete = this.dataGridViewProfiles.Rows[this.comboBoxProfile.SelectedIndex];
+                this.dataGridViewProfiles.Rows.Remove(toDelete);
+                this.comboBoxProfile.Items.RemoveAt(this.comboBoxProfile.SelectedIndex);
+            }
+
             // Selecting index 0 raises SelectedIndexChanged, which clears the pane and loads row
             // 0.
             this.comboBoxProfile.SelectedIndex = 0;

@@ -192,6 +192,11 @@ namespace Legends_AI_Plugin.Tests
                 t.Click("buttonDeleteProfile");
                 Assert.Equal("Are you sure you wish to delete the current profile?", t.Messages[1]);
                 Assert.Equal(new[] { "Default" }, t.Control<ComboBox>("comboBoxProfile").Items.Cast<string>());
+                t.Type("comboBoxProfile", "Patrol");
+                t.Answers.Enqueue("Yes");
+                t.Click("buttonDeleteProfile");
+                Assert.Equal("Default", t.Control<ComboBox>("comboBoxProfile").Text);
+                Assert.Equal(1, t.Control<DataGridView>("dataGridViewProfiles").Rows.Count);
                 t.Click("buttonFinish");
 
                 Assert.Equal("Int 1", Toolset.Get(t.Creature.Variables, "LEG_AI_Profile"));
