@@ -350,14 +350,12 @@ namespace Legends_AI_Plugin
                 // layout, so the unsuffixed set is converted the first time Finish is pressed.
                 if (BlueprintVars.GetBluePrintVariable(this.myCreatureBlueprint, "LEG_AI_Profile", "Integer", "NPC") != string.Empty)
                 {
-                    this.iProfiles = System.Convert.ToInt32(this.iProfiles);
-                    string sProfile = string.Empty;
                     // this.iProfiles is the count read when the dialog opened, and the loop is
                     // inclusive. Example: 3 stored profiles, one deleted in the dialog: _0 to _3
                     // are removed, then only _1 and _2 are written, so no stale _3 remains.
                     for (int i = 0; i <= this.iProfiles; i++)
                     {
-                        sProfile = "_" + i.ToString();
+                        string sProfile = "_" + i.ToString();
 
                         // Remove Old Profiles, starting with 0!
                         BlueprintVars.RemoveBluePrintVariable(this.myCreatureBlueprint, "LEG_AI_SpawnCondition" + sProfile, "Integer", "NPC");
@@ -455,11 +453,9 @@ namespace Legends_AI_Plugin
                 // Same two layouts as the blueprint path, checked on the waypoint instance.
                 if (InstanceVars.GetInstanceVariable(this.WPInstance, "LEG_AI_Profile", "Integer", "WP") != string.Empty)
                 {
-                    this.iProfiles = System.Convert.ToInt32(this.iProfiles);
-                    string sProfile = string.Empty;
                     for (int i = 0; i <= this.iProfiles; i++)
                     {
-                        sProfile = "_" + i.ToString();
+                        string sProfile = "_" + i.ToString();
 
                         // Remove Old Profiles, starting with 0!
                         InstanceVars.RemoveInstanceVariable(this.WPInstance, "LEG_AI_SpawnCondition" + sProfile, "Integer", "WP");
@@ -554,7 +550,7 @@ namespace Legends_AI_Plugin
             // profile _1.
             if (this.comboBoxProfile.SelectedIndex == 0)
             {
-                DialogResult Choice = MessageBox.Show("You cannot delete the Default profile.", "No Delete", MessageBoxButtons.OK);
+                MessageBox.Show("You cannot delete the Default profile.", "No Delete", MessageBoxButtons.OK);
                 return;
             }
 
@@ -595,7 +591,7 @@ namespace Legends_AI_Plugin
             {
                 // The name is required because it becomes the new list entry and cell 1 of the
                 // grid row.
-                DialogResult Choice = MessageBox.Show("You must select or enter a new profile name in the Drop Down box.", "Missing Profile Name", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show("You must select or enter a new profile name in the Drop Down box.", "Missing Profile Name", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
 
@@ -613,7 +609,6 @@ namespace Legends_AI_Plugin
             this.sCombat = this.comboBoxCombat.Text;
             this.sMobType = this.comboBoxRoam.Text;
             this.sPatrolStyle = this.comboBoxPatrolStyle.Text;
-            string sProfile = this.comboBoxProfile.Text;
             this.sWaypoint = this.textBoxWaypointRoute.Text;
             this.sMillRange = this.textBoxRoamRange.Text;
             this.sSleepChance = this.textBoxSleepChance.Text.Trim();
@@ -842,14 +837,13 @@ namespace Legends_AI_Plugin
                 if (this.myMasterConfig.CampaignLevel == "TRUE")
                 {
                     // If this is a Campaign Module, use that directory instead
-                    NWN2Campaign testCampaign = new NWN2Campaign();
-                    testCampaign = NWN2CampaignManager.Instance.ActiveCampaign;
+                    NWN2Campaign activeCampaign = NWN2CampaignManager.Instance.ActiveCampaign;
 
                     // Add in the OEIResRef
-                    testCampaign.Repository.CreateResource(newResRef, iType);
+                    activeCampaign.Repository.CreateResource(newResRef, iType);
 
                     // Directory Name!
-                    sClearWaypointRouteDir = Path.Combine(testCampaign.Repository.DirectoryName, sClearWaypointRoute);
+                    sClearWaypointRouteDir = Path.Combine(activeCampaign.Repository.DirectoryName, sClearWaypointRoute);
                 }
                 else
                 {
@@ -935,9 +929,8 @@ namespace Legends_AI_Plugin
                     if (this.myMasterConfig.CampaignLevel == "TRUE")
                     {
                         // If this is a Campaign Module, use that instead
-                        NWN2Campaign testCampaign = new NWN2Campaign();
-                        testCampaign = NWN2CampaignManager.Instance.ActiveCampaign;
-                        testCampaign.Scripts.Add(myScript);
+                        NWN2Campaign activeCampaign = NWN2CampaignManager.Instance.ActiveCampaign;
+                        activeCampaign.Scripts.Add(myScript);
                     }
                     else
                     {
@@ -955,14 +948,13 @@ namespace Legends_AI_Plugin
                 if (this.myMasterConfig.CampaignLevel == "TRUE")
                 {
                     // If this is a Campaign Module, use that instead
-                    NWN2Campaign testCampaign = new NWN2Campaign();
-                    testCampaign = NWN2CampaignManager.Instance.ActiveCampaign;
+                    NWN2Campaign activeCampaign = NWN2CampaignManager.Instance.ActiveCampaign;
 
                     // Add in the OEIResRef
-                    testCampaign.Repository.CreateResource(newResRef, iType);
+                    activeCampaign.Repository.CreateResource(newResRef, iType);
 
                     // Directory Name!
-                    sClearWaypointRouteDir = Path.Combine(testCampaign.Repository.DirectoryName, sClearWaypointRoute);
+                    sClearWaypointRouteDir = Path.Combine(activeCampaign.Repository.DirectoryName, sClearWaypointRoute);
                 }
                 else
                 {
@@ -1034,9 +1026,8 @@ namespace Legends_AI_Plugin
                     if (this.myMasterConfig.CampaignLevel == "TRUE")
                     {
                         // If this is a Campaign Module, use that instead
-                        NWN2Campaign testCampaign = new NWN2Campaign();
-                        testCampaign = NWN2CampaignManager.Instance.ActiveCampaign;
-                        testCampaign.Scripts.Add(myScript);
+                        NWN2Campaign activeCampaign = NWN2CampaignManager.Instance.ActiveCampaign;
+                        activeCampaign.Scripts.Add(myScript);
                     }
                     else
                     {
@@ -1582,7 +1573,7 @@ namespace Legends_AI_Plugin
         /// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
         private void CreatureBlueprint_Load(object sender, EventArgs e)
         {
-            NWN2Toolset.NWN2.Data.Blueprints.NWN2CreatureBlueprint myCreature = new NWN2CreatureBlueprint();
+            NWN2CreatureBlueprint myCreature;
             string sFirstName;
             string sLastName;
             string sReturn;
@@ -1597,11 +1588,10 @@ namespace Legends_AI_Plugin
 
                 while (myEnum.MoveNext())
                 {
-                    myCreature = new NWN2CreatureBlueprint();
                     // The exact runtime type is compared, so only an item whose type is exactly
                     // NWN2CreatureBlueprint matches. The first matching item in the selection is
                     // used.
-                    if (myEnum.Current.GetType() == myCreature.GetType())
+                    if (myEnum.Current.GetType() == typeof(NWN2CreatureBlueprint))
                     {
                         myCreature = (NWN2CreatureBlueprint)myEnum.Current;
                         sFirstName = Utility.StripQuotes(myCreature.FirstName.ToString());
@@ -1657,10 +1647,9 @@ namespace Legends_AI_Plugin
                     while (myEnum.MoveNext())
                     {
                         // Check to see if this waypoint is a spawn waypoint
-                        NWN2WaypointInstance myInstance = new NWN2WaypointInstance();
-                        if (myEnum.Current.GetType() == myInstance.GetType())
+                        if (myEnum.Current.GetType() == typeof(NWN2WaypointInstance))
                         {
-                            myInstance = (NWN2WaypointInstance)myEnum.Current;
+                            NWN2WaypointInstance myInstance = (NWN2WaypointInstance)myEnum.Current;
                             // Only waypoints carrying a LEG_SPAWN integer variable count as spawn
                             // waypoints. The first such waypoint in the selection is used.
                             if (InstanceVars.GetInstanceVariable(myInstance, "LEG_SPAWN", "Integer", "WP") != string.Empty)
